@@ -1,0 +1,409 @@
+using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using WindowsApplication1.My;
+
+namespace WindowsApplication1
+{
+    public partial class frmMain : Form
+    {
+        public frmMain()
+        {
+            FormClosing += frmMain_FormClosing;
+            Shown += frmMain_Shown;
+            Load += frmMain_Load;
+            strCurrentFile = null;
+            boolTextModified = false;
+            strLastSearchTerm = null;
+            boolLastSearchCaseTerm = false;
+            boolLastSearchDirection = true;
+            InitializeComponent();
+        }
+
+        public string strCurrentFile;
+        public bool boolTextModified;
+        public string strLastSearchTerm;
+        public bool boolLastSearchCaseTerm;
+        public bool boolLastSearchDirection;
+
+        private void UpdateLineNumber()
+        {
+            int CurrentColumn = 0;
+            int CurrentLine = 0;
+            CurrentColumn = 0;
+            CurrentLine = checked(TextBox1.GetLineFromCharIndex(TextBox1.SelectionStart) + 1);
+            CurrentColumn = checked(TextBox1.SelectionStart - TextBox1.GetFirstCharIndexOfCurrentLine() + 1);
+            stsPos.Text = "Ln " + Conversions.ToString(CurrentLine) + ", Col " + Conversions.ToString(CurrentColumn);
+        }
+
+        private void UpdateEditMenu()
+        {
+            if (Operators.CompareString(TextBox1.SelectedText, "", false) != 0)
+            {
+                CutToolStripMenuItem.Enabled = true;
+                CopyToolStripMenuItem.Enabled = true;
+                DeleteToolStripMenuItem.Enabled = true;
+            }
+            else
+            {
+                CutToolStripMenuItem.Enabled = false;
+                CopyToolStripMenuItem.Enabled = false;
+                DeleteToolStripMenuItem.Enabled = false;
+            }
+
+            if (Operators.CompareString(TextBox1.Text, "", false) != 0)
+            {
+                FindToolStripMenuItem.Enabled = true;
+                FindNextToolStripMenuItem.Enabled = true;
+            }
+            else
+            {
+                FindToolStripMenuItem.Enabled = false;
+                FindNextToolStripMenuItem.Enabled = false;
+            }
+
+            if (Clipboard.ContainsText())
+            {
+                PasteToolStripMenuItem.Enabled = true;
+            }
+
+            if (TextBox1.CanUndo)
+            {
+                UndoToolStripMenuItem.Enabled = true;
+            }
+            else
+            {
+                UndoToolStripMenuItem.Enabled = false;
+            }
+        }
+
+        private void CreateNewConfig()
+        {
+            string tmpDateTime = DateTime.Now.ToString();
+            string strNewText = "//" + '\r' + '\n' + "// New Configuration " + tmpDateTime.Replace("/", "-") + '\r' + '\n' + '\r' + '\n' + "try {" + '\r' + '\n' + '\r' + '\n' + "\t";
+            this.Text = "FoxLock";
+            strCurrentFile = "";
+            TextBox1.Text = strNewText + '\r' + '\n' + '\r' + '\n' + "} catch (e) {" + '\r' + '\n' + '\r' + '\n' + "\tdisplayError(" + Strings.Chr(34) + "lockedPref" + Strings.Chr(34) + ", e);" + '\r' + '\n' + '\r' + '\n' + "}";
+            TextBox1.SelectionStart = strNewText.Length;
+        }
+
+        private void OpenToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            var objOpenFileDialog = new OpenFileDialog();
+            {
+                ref var withBlock = ref objOpenFileDialog;
+                withBlock.Title = "Open";
+                withBlock.Filter = "Mozilla Config Files (*.cfg)|*.cfg|" + "All Files (*.*)|*.*";
+                withBlock.RestoreDirectory = true;
+                if (withBlock.ShowDialog() == DialogResult.OK)
+                {
+                    TextBox1.Text = Conversions.ToString(ROT13.ROTRead(withBlock.FileName, 13));
+                    strCurrentFile = withBlock.FileName;
+                    boolTextModified = false;
+                    var tmpFileInfo = new FileInfo(strCurrentFile);
+                    this.Text = "FoxLock" + " - " + tmpFileInfo.Name;
+                    stsMain.Text = "Loaded " + Conversions.ToString(TextBox1.Lines.Length) + " lines";
+                    UpdateEditMenu();
+                }
+            }
+
+            objOpenFileDialog = null;
+        }
+
+        private void SaveAsToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            var objSaveFileDialog = new SaveFileDialog();
+            {
+                ref var withBlock1 = ref objSaveFileDialog;
+                withBlock1.Title = "Save";
+                withBlock1.Filter = "Mozilla Config Files (*.cfg)|*.cfg|" + "All Files (*.*)|*.*";
+                withBlock1.RestoreDirectory = true;
+                if (withBlock1.ShowDialog() == DialogResult.OK)
+                {
+                    if (!File.Exists(withBlock1.FileName) || Interaction.MsgBox("The file you specified already exists. Would you like to overwrite it?", (Microsoft.VisualBasic.MsgBoxStyle)((int)Microsoft.VisualBasic.MsgBoxStyle.YesNo + (int)Microsoft.VisualBasic.MsgBoxStyle.Question), "Save As") == Microsoft.VisualBasic.MsgBoxResult.Yes)
+                    {
+                        ROT13.ROTWrite(withBlock1.FileName, TextBox1.Text, 13);
+                        boolTextModified = false;
+                        strCurrentFile = withBlock1.FileName;
+                        var tmpFileInfo = new FileInfo(strCurrentFile);
+                        this.Text = "FoxLock" + " - " + tmpFileInfo.Name;
+                        stsMain.Text = "Saved " + Conversions.ToString(TextBox1.Lines.Length) + " lines";
+                    }
+                }
+            }
+
+            objSaveFileDialog = null;
+        }
+
+        private void SaveToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            if (Operators.CompareString(strCurrentFile, "", false) == 0)
+            {
+                SaveAsToolStripMenuItem_Click( RuntimeHelpers.GetObjectValue( sender ), e );
+            }
+            else
+            {
+                ROT13.ROTWrite(strCurrentFile, TextBox1.Text, 13);
+                boolTextModified = false;
+                stsMain.Text = "Saved " + Conversions.ToString(TextBox1.Lines.Length) + " lines";
+            }
+        }
+
+        private void TextBox1_Click( object sender, EventArgs e )
+        {
+            UpdateLineNumber();
+            UpdateEditMenu();
+        }
+
+        private void TextBox1_KeyDown( object sender, KeyEventArgs e )
+        {
+            UpdateLineNumber();
+            UpdateEditMenu();
+        }
+
+        private void TextBox1_KeyUp( object sender, KeyEventArgs e )
+        {
+            UpdateLineNumber();
+            UpdateEditMenu();
+        }
+
+        private void TextBox1_TextChanged( object sender, EventArgs e )
+        {
+            boolTextModified = true;
+            UpdateLineNumber();
+            UpdateEditMenu();
+        }
+
+        private void frmMain_FormClosing( object sender, FormClosingEventArgs e )
+        {
+            if (boolTextModified)
+            {
+                if (Interaction.MsgBox("Would you like to save your changes?", (Microsoft.VisualBasic.MsgBoxStyle)((int)Microsoft.VisualBasic.MsgBoxStyle.YesNo + (int)Microsoft.VisualBasic.MsgBoxStyle.Question), "Unsaved Changes") == Microsoft.VisualBasic.MsgBoxResult.Yes)
+                {
+                    if (Operators.CompareString(strCurrentFile, "", false) == 0)
+                    {
+                        SaveAsToolStripMenuItem_Click( RuntimeHelpers.GetObjectValue( sender ), e );
+                    }
+                    else
+                    {
+                        ROT13.ROTWrite(strCurrentFile, TextBox1.Text, 13);
+                    }
+                }
+            }
+        }
+
+        private void frmMain_Shown( object sender, EventArgs e )
+        {
+            UpdateEditMenu();
+            if (WindowsApplication1.My.MySettingsProperty.Settings.WordWrap == true)
+            {
+                WordWrapToolStripMenuItem.Checked = true;
+                TextBox1.WordWrap = true;
+                TextBox1.ScrollBars = ScrollBars.Vertical;
+            }
+            else
+            {
+                WordWrapToolStripMenuItem.Checked = false;
+                TextBox1.WordWrap = false;
+                TextBox1.ScrollBars = ScrollBars.Both;
+            }
+
+            CreateNewConfig();
+            UpdateLineNumber();
+            UpdateEditMenu();
+            boolTextModified = false;
+        }
+
+        private void GotoToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            string strL = Interaction.InputBox("Line number:", "Goto line", Conversions.ToString(checked(TextBox1.GetLineFromCharIndex(TextBox1.SelectionStart) + 1)));
+            if (Operators.CompareString(strL, "", false) != 0)
+            {
+                TextBox1.SelectionStart = TextBox1.GetFirstCharIndexFromLine(Conversions.ToInteger(Operators.SubtractObject((object)Conversion.Int((object)strL), 1)));
+                TextBox1.SelectionLength = 0;
+            }
+        }
+
+        private void PasteToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            TextBox1.Paste();
+        }
+
+        private void UndoToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            TextBox1.Undo();
+        }
+
+        private void CutToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            if (Operators.CompareString(TextBox1.SelectedText, "", false) != 0)
+            {
+                TextBox1.Cut();
+            }
+
+            UpdateEditMenu();
+        }
+
+        private void SelectAllToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            if (Operators.CompareString(TextBox1.Text, "", false) != 0)
+            {
+                stsPos.Text = "";
+                TextBox1.SelectAll();
+            }
+
+            UpdateEditMenu();
+        }
+
+        private void DeleteToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            if (Operators.CompareString(TextBox1.SelectedText, "", false) != 0)
+            {
+                TextBox1.SelectedText = "";
+            }
+
+            UpdateEditMenu();
+        }
+
+        private void CopyToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            if (Operators.CompareString(TextBox1.SelectedText, "", false) != 0)
+            {
+                Clipboard.SetText(TextBox1.SelectedText);
+            }
+
+            UpdateEditMenu();
+        }
+
+        private void AboutToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            MyProject.Forms.frmAbout.ShowDialog();
+        }
+
+        private void NewToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            if (boolTextModified)
+            {
+                if (Interaction.MsgBox("Would you like to save your changes?", (Microsoft.VisualBasic.MsgBoxStyle)((int)Microsoft.VisualBasic.MsgBoxStyle.YesNo + (int)Microsoft.VisualBasic.MsgBoxStyle.Question), "Unsaved Changes") == Microsoft.VisualBasic.MsgBoxResult.Yes)
+                {
+                    if (Operators.CompareString(strCurrentFile, "", false) == 0)
+                    {
+                        SaveAsToolStripMenuItem_Click( RuntimeHelpers.GetObjectValue( sender ), e );
+                    }
+                    else
+                    {
+                        ROT13.ROTWrite(strCurrentFile, TextBox1.Text, 13);
+                    }
+                }
+            }
+
+            CreateNewConfig();
+            UpdateEditMenu();
+            stsMain.Text = "";
+            boolTextModified = false;
+        }
+
+        private void WordWrapToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            if (WordWrapToolStripMenuItem.Checked)
+            {
+                WordWrapToolStripMenuItem.Checked = false;
+                TextBox1.WordWrap = false;
+                TextBox1.ScrollBars = ScrollBars.Both;
+                WindowsApplication1.My.MySettingsProperty.Settings.WordWrap = false;
+            }
+            else
+            {
+                WordWrapToolStripMenuItem.Checked = true;
+                TextBox1.WordWrap = true;
+                TextBox1.ScrollBars = ScrollBars.Vertical;
+                WindowsApplication1.My.MySettingsProperty.Settings.WordWrap = true;
+            }
+
+            WindowsApplication1.My.MySettingsProperty.Settings.Save();
+        }
+
+        private void DateTimeToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+        }
+
+        private void FindToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            string strSelectedText = null;
+            if (Operators.CompareString(TextBox1.SelectedText, "", false) != 0)
+            {
+                strSelectedText = TextBox1.SelectedText;
+            }
+
+            var objfrmFind = (frmFind)MyProject.Forms.frmFind;
+            objfrmFind.FindInit(this, strSelectedText);
+            objfrmFind.Show(this);
+            objfrmFind = null;
+        }
+
+        private void FindNextToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            if (Operators.CompareString(strLastSearchTerm, "", false) != 0)
+            {
+                int intStart, intFound;
+                int intTempFoundLength = 0;
+                intStart = 0;
+                intFound = -1;
+                if (!(boolLastSearchDirection))
+                {
+                    intTempFoundLength = 1;
+                    intStart = checked(TextBox1.SelectionStart + 1);
+                }
+
+                if (boolLastSearchDirection)
+                {
+                    intTempFoundLength = checked(TextBox1.SelectionStart + 1);
+                    intStart = checked(TextBox1.Text.Length - 1);
+                }
+
+                if (boolLastSearchCaseTerm)
+                {
+                    intFound = TextBox1.Text.IndexOf(strLastSearchTerm, intTempFoundLength);
+                }
+                else
+                {
+                    intFound = TextBox1.Text.ToLower().IndexOf(strLastSearchTerm.ToLower(), intTempFoundLength);
+                }
+
+                if (intFound != -1)
+                {
+                    TextBox1.Select(intFound, strLastSearchTerm.Length);
+                }
+                else
+                {
+                    Interaction.MsgBox("Cannot find " + Strings.Chr(34) + strLastSearchTerm + Strings.Chr(34) + ".", Microsoft.VisualBasic.MsgBoxStyle.Information, "Not Found");
+                }
+            }
+            else
+            {
+                var objfrmFind = (frmFind)MyProject.Forms.frmFind;
+                objfrmFind.FindInit(this, "");
+                objfrmFind.Show(this);
+                objfrmFind = null;
+            }
+        }
+
+        private void PreferenceToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            MyProject.Forms.frmPrefsBrowser.ShowDialog();
+        }
+
+        private void DateTimeToolStripMenuItem_Click_1( object sender, EventArgs e )
+        {
+            TextBox1.SelectedText = DateTime.Now.ToString().Replace("/", "-");
+            UpdateEditMenu();
+        }
+
+        private void frmMain_Load( object sender, EventArgs e )
+        {
+        }
+    }
+}
