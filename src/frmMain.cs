@@ -524,7 +524,17 @@ namespace WindowsApplication1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                global::System.EventHandler eventValue = new global::System.EventHandler(ExitToolStripMenuItem_Click);
+                if (_ExitToolStripMenuItem != null)
+                {
+                    _ExitToolStripMenuItem.Click -= eventValue;
+                }
+
                 _ExitToolStripMenuItem = value;
+                if (_ExitToolStripMenuItem != null)
+                {
+                    _ExitToolStripMenuItem.Click += eventValue;
+                }
             }
         }
 

@@ -58,11 +58,15 @@ namespace WindowsApplication1
             {
                 FindToolStripMenuItem.Enabled = true;
                 FindNextToolStripMenuItem.Enabled = true;
+                GotoToolStripMenuItem.Enabled = true;
+                SelectAllToolStripMenuItem.Enabled = true;
             }
             else
             {
                 FindToolStripMenuItem.Enabled = false;
                 FindNextToolStripMenuItem.Enabled = false;
+                GotoToolStripMenuItem.Enabled = false;
+                SelectAllToolStripMenuItem.Enabled = false;
             }
 
             if (Clipboard.ContainsText())
@@ -355,7 +359,7 @@ namespace WindowsApplication1
                 if (!(boolLastSearchDirection))
                 {
                     intTempFoundLength = 1;
-                    intStart = checked(TextBox1.SelectionStart + 1);
+                    intStart = Math.Min(TextBox1.Text.Length, checked(TextBox1.SelectionStart + strLastSearchTerm.Length - 1));
                 }
 
                 if (boolLastSearchDirection)
@@ -366,11 +370,11 @@ namespace WindowsApplication1
 
                 if (boolLastSearchCaseTerm)
                 {
-                    intFound = TextBox1.Text.IndexOf(strLastSearchTerm, intTempFoundLength);
+                    intFound = boolLastSearchDirection ? TextBox1.Text.IndexOf(strLastSearchTerm, intTempFoundLength) : TextBox1.Text.Substring(0, intStart).LastIndexOf(strLastSearchTerm);
                 }
                 else
                 {
-                    intFound = TextBox1.Text.ToLower().IndexOf(strLastSearchTerm.ToLower(), intTempFoundLength);
+                    intFound = boolLastSearchDirection ? TextBox1.Text.ToLower().IndexOf(strLastSearchTerm.ToLower(), intTempFoundLength) : TextBox1.Text.Substring(0, intStart).ToLower().LastIndexOf(strLastSearchTerm.ToLower());
                 }
 
                 if (intFound != -1)
@@ -400,6 +404,11 @@ namespace WindowsApplication1
         {
             TextBox1.SelectedText = DateTime.Now.ToString().Replace("/", "-");
             UpdateEditMenu();
+        }
+
+        private void ExitToolStripMenuItem_Click( object sender, EventArgs e )
+        {
+            Close();
         }
 
         private void frmMain_Load( object sender, EventArgs e )

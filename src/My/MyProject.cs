@@ -1,0 +1,54 @@
+using System;
+using System.Windows.Forms;
+
+namespace WindowsApplication1.My
+{
+    // What Visual Basic's application framework gave this program: the entry point and the forms' default instances.
+    internal static class MyProject
+    {
+        [STAThread]
+        internal static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(Forms.frmMain);
+        }
+
+        internal static class Forms
+        {
+            private static frmMain m_frmMain;
+            private static frmAbout m_frmAbout;
+            private static frmFind m_frmFind;
+            private static frmPrefsBrowser m_frmPrefsBrowser;
+
+            public static frmMain frmMain
+            {
+                get { return Create__Instance__(ref m_frmMain); }
+            }
+
+            public static frmAbout frmAbout
+            {
+                get { return Create__Instance__(ref m_frmAbout); }
+            }
+
+            public static frmFind frmFind
+            {
+                get { return Create__Instance__(ref m_frmFind); }
+            }
+
+            public static frmPrefsBrowser frmPrefsBrowser
+            {
+                get { return Create__Instance__(ref m_frmPrefsBrowser); }
+            }
+
+            private static T Create__Instance__<T>(ref T objInstance) where T : Form, new()
+            {
+                if (objInstance == null || objInstance.IsDisposed)
+                {
+                    objInstance = new T();
+                }
+
+                return objInstance;
+            }
+        }
+    }
+}
