@@ -190,6 +190,7 @@ namespace WindowsApplication1
                     if (Operators.CompareString(strCurrentFile, "", false) == 0)
                     {
                         SaveAsToolStripMenuItem_Click( RuntimeHelpers.GetObjectValue( sender ), e );
+                        e.Cancel = boolTextModified;
                     }
                     else
                     {
@@ -224,9 +225,10 @@ namespace WindowsApplication1
         private void GotoToolStripMenuItem_Click( object sender, EventArgs e )
         {
             string strL = Interaction.InputBox("Line number:", "Goto line", Conversions.ToString(checked(TextBox1.GetLineFromCharIndex(TextBox1.SelectionStart) + 1)));
-            if (Operators.CompareString(strL, "", false) != 0)
+            int intLine;
+            if (int.TryParse(strL, out intLine) && intLine > 0 && TextBox1.GetFirstCharIndexFromLine(checked(intLine - 1)) != -1)
             {
-                TextBox1.SelectionStart = TextBox1.GetFirstCharIndexFromLine(Conversions.ToInteger(Operators.SubtractObject((object)Conversion.Int((object)strL), 1)));
+                TextBox1.SelectionStart = TextBox1.GetFirstCharIndexFromLine(checked(intLine - 1));
                 TextBox1.SelectionLength = 0;
             }
         }
@@ -296,6 +298,10 @@ namespace WindowsApplication1
                     if (Operators.CompareString(strCurrentFile, "", false) == 0)
                     {
                         SaveAsToolStripMenuItem_Click( RuntimeHelpers.GetObjectValue( sender ), e );
+                        if (boolTextModified)
+                        {
+                            return;
+                        }
                     }
                     else
                     {
@@ -364,7 +370,7 @@ namespace WindowsApplication1
 
                 if (boolLastSearchDirection)
                 {
-                    intTempFoundLength = checked(TextBox1.SelectionStart + 1);
+                    intTempFoundLength = Math.Min(TextBox1.Text.Length, checked(TextBox1.SelectionStart + 1));
                     intStart = checked(TextBox1.Text.Length - 1);
                 }
 

@@ -32,6 +32,11 @@ namespace WindowsApplication1.Tests
 
             Assert.Equal(5, objMain.TextBox1.SelectionStart);
             Assert.Equal(4, objMain.TextBox1.SelectionLength);
+
+            objMain.TextBox1.Select(objMain.TextBox1.TextLength, 0);
+            AnswerDialogs("OK");
+            FindNext("beta", false, true);
+            Assert.Equal(objMain.TextBox1.TextLength, objMain.TextBox1.SelectionStart);
         }
 
         [Fact]

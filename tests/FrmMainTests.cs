@@ -114,6 +114,37 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void GoToMovesToLineAndPassesOverBadNumbers()
+        {
+            objMain.TextBox1.Text = "a\r\nb\r\nc";
+            objMain.TextBox1.Select(0, 0);
+            AnswerDialogs("3|OK");
+            objMain.GotoToolStripMenuItem.PerformClick();
+            Assert.Equal(6, objMain.TextBox1.SelectionStart);
+
+            foreach (string strLine in new[] { "abc", "0", "4" })
+            {
+                AnswerDialogs(strLine + "|OK");
+                objMain.GotoToolStripMenuItem.PerformClick();
+                Assert.Equal(6, objMain.TextBox1.SelectionStart);
+            }
+        }
+
+        [Fact]
+        public void CancelledSaveKeepsTextOnNewAndClose()
+        {
+            objMain.TextBox1.Text = "lockPref(\"a\", 1);";
+            AnswerDialogs("Yes", "Cancel");
+            objMain.NewToolStripMenuItem.PerformClick();
+            Assert.Equal("lockPref(\"a\", 1);", objMain.TextBox1.Text);
+
+            AnswerDialogs("Yes", "Cancel");
+            objMain.Close();
+            Assert.False(objMain.IsDisposed);
+            Assert.Equal("lockPref(\"a\", 1);", objMain.TextBox1.Text);
+        }
+
+        [Fact]
         public void DeleteRemovesSelection()
         {
             objMain.TextBox1.Text = "abc";
