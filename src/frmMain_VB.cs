@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -104,7 +103,7 @@ namespace WindowsApplication1
                 withBlock.RestoreDirectory = true;
                 if (withBlock.ShowDialog() == DialogResult.OK)
                 {
-                    TextBox1.Text = Conversions.ToString(ROT13.ROTRead(withBlock.FileName, 13));
+                    TextBox1.Text = ROT13.ROTRead(withBlock.FileName, 13);
                     strCurrentFile = withBlock.FileName;
                     boolTextModified = false;
                     var tmpFileInfo = new FileInfo(strCurrentFile);
@@ -127,7 +126,7 @@ namespace WindowsApplication1
                 withBlock1.RestoreDirectory = true;
                 if (withBlock1.ShowDialog() == DialogResult.OK)
                 {
-                    if (!File.Exists(withBlock1.FileName) || Interaction.MsgBox("The file you specified already exists. Would you like to overwrite it?", (Microsoft.VisualBasic.MsgBoxStyle)((int)Microsoft.VisualBasic.MsgBoxStyle.YesNo + (int)Microsoft.VisualBasic.MsgBoxStyle.Question), "Save As") == Microsoft.VisualBasic.MsgBoxResult.Yes)
+                    if (!File.Exists(withBlock1.FileName) || Interaction.MsgBox("The file you specified already exists. Would you like to overwrite it?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Save As") == MsgBoxResult.Yes)
                     {
                         ROT13.ROTWrite(withBlock1.FileName, TextBox1.Text, 13);
                         boolTextModified = false;
@@ -146,7 +145,7 @@ namespace WindowsApplication1
         {
             if (Operators.CompareString(strCurrentFile, "", false) == 0)
             {
-                SaveAsToolStripMenuItem_Click( RuntimeHelpers.GetObjectValue( sender ), e );
+                SaveAsToolStripMenuItem_Click( sender, e );
             }
             else
             {
@@ -185,11 +184,11 @@ namespace WindowsApplication1
         {
             if (boolTextModified)
             {
-                if (Interaction.MsgBox("Would you like to save your changes?", (Microsoft.VisualBasic.MsgBoxStyle)((int)Microsoft.VisualBasic.MsgBoxStyle.YesNo + (int)Microsoft.VisualBasic.MsgBoxStyle.Question), "Unsaved Changes") == Microsoft.VisualBasic.MsgBoxResult.Yes)
+                if (Interaction.MsgBox("Would you like to save your changes?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Unsaved Changes") == MsgBoxResult.Yes)
                 {
                     if (Operators.CompareString(strCurrentFile, "", false) == 0)
                     {
-                        SaveAsToolStripMenuItem_Click( RuntimeHelpers.GetObjectValue( sender ), e );
+                        SaveAsToolStripMenuItem_Click( sender, e );
                         e.Cancel = boolTextModified;
                     }
                     else
@@ -203,7 +202,7 @@ namespace WindowsApplication1
         private void frmMain_Shown( object sender, EventArgs e )
         {
             UpdateEditMenu();
-            if (WindowsApplication1.My.MySettingsProperty.Settings.WordWrap == true)
+            if (MySettingsProperty.Settings.WordWrap)
             {
                 WordWrapToolStripMenuItem.Checked = true;
                 TextBox1.WordWrap = true;
@@ -293,11 +292,11 @@ namespace WindowsApplication1
         {
             if (boolTextModified)
             {
-                if (Interaction.MsgBox("Would you like to save your changes?", (Microsoft.VisualBasic.MsgBoxStyle)((int)Microsoft.VisualBasic.MsgBoxStyle.YesNo + (int)Microsoft.VisualBasic.MsgBoxStyle.Question), "Unsaved Changes") == Microsoft.VisualBasic.MsgBoxResult.Yes)
+                if (Interaction.MsgBox("Would you like to save your changes?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Unsaved Changes") == MsgBoxResult.Yes)
                 {
                     if (Operators.CompareString(strCurrentFile, "", false) == 0)
                     {
-                        SaveAsToolStripMenuItem_Click( RuntimeHelpers.GetObjectValue( sender ), e );
+                        SaveAsToolStripMenuItem_Click( sender, e );
                         if (boolTextModified)
                         {
                             return;
@@ -323,17 +322,17 @@ namespace WindowsApplication1
                 WordWrapToolStripMenuItem.Checked = false;
                 TextBox1.WordWrap = false;
                 TextBox1.ScrollBars = ScrollBars.Both;
-                WindowsApplication1.My.MySettingsProperty.Settings.WordWrap = false;
+                MySettingsProperty.Settings.WordWrap = false;
             }
             else
             {
                 WordWrapToolStripMenuItem.Checked = true;
                 TextBox1.WordWrap = true;
                 TextBox1.ScrollBars = ScrollBars.Vertical;
-                WindowsApplication1.My.MySettingsProperty.Settings.WordWrap = true;
+                MySettingsProperty.Settings.WordWrap = true;
             }
 
-            WindowsApplication1.My.MySettingsProperty.Settings.Save();
+            MySettingsProperty.Settings.Save();
         }
 
         private void DateTimeToolStripMenuItem_Click( object sender, EventArgs e )
@@ -348,7 +347,7 @@ namespace WindowsApplication1
                 strSelectedText = TextBox1.SelectedText;
             }
 
-            var objfrmFind = (frmFind)MyProject.Forms.frmFind;
+            var objfrmFind = MyProject.Forms.frmFind;
             objfrmFind.FindInit(this, strSelectedText);
             objfrmFind.Show(this);
             objfrmFind = null;
@@ -389,12 +388,12 @@ namespace WindowsApplication1
                 }
                 else
                 {
-                    Interaction.MsgBox("Cannot find " + Strings.Chr(34) + strLastSearchTerm + Strings.Chr(34) + ".", Microsoft.VisualBasic.MsgBoxStyle.Information, "Not Found");
+                    Interaction.MsgBox("Cannot find " + Strings.Chr(34) + strLastSearchTerm + Strings.Chr(34) + ".", MsgBoxStyle.Information, "Not Found");
                 }
             }
             else
             {
-                var objfrmFind = (frmFind)MyProject.Forms.frmFind;
+                var objfrmFind = MyProject.Forms.frmFind;
                 objfrmFind.FindInit(this, "");
                 objfrmFind.Show(this);
                 objfrmFind = null;
