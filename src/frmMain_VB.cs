@@ -96,49 +96,39 @@ namespace WindowsApplication1
         private void OpenToolStripMenuItem_Click( object sender, EventArgs e )
         {
             var objOpenFileDialog = new OpenFileDialog();
+            objOpenFileDialog.Title = "Open";
+            objOpenFileDialog.Filter = "Mozilla Config Files (*.cfg)|*.cfg|" + "All Files (*.*)|*.*";
+            objOpenFileDialog.RestoreDirectory = true;
+            if (objOpenFileDialog.ShowDialog() == DialogResult.OK)
             {
-                ref var withBlock = ref objOpenFileDialog;
-                withBlock.Title = "Open";
-                withBlock.Filter = "Mozilla Config Files (*.cfg)|*.cfg|" + "All Files (*.*)|*.*";
-                withBlock.RestoreDirectory = true;
-                if (withBlock.ShowDialog() == DialogResult.OK)
-                {
-                    TextBox1.Text = ROT13.ROTRead(withBlock.FileName, 13);
-                    strCurrentFile = withBlock.FileName;
-                    boolTextModified = false;
-                    var tmpFileInfo = new FileInfo(strCurrentFile);
-                    this.Text = "FoxLock" + " - " + tmpFileInfo.Name;
-                    stsMain.Text = "Loaded " + Conversions.ToString(TextBox1.Lines.Length) + " lines";
-                    UpdateEditMenu();
-                }
+                TextBox1.Text = ROT13.ROTRead(objOpenFileDialog.FileName, 13);
+                strCurrentFile = objOpenFileDialog.FileName;
+                boolTextModified = false;
+                var tmpFileInfo = new FileInfo(strCurrentFile);
+                this.Text = "FoxLock" + " - " + tmpFileInfo.Name;
+                stsMain.Text = "Loaded " + Conversions.ToString(TextBox1.Lines.Length) + " lines";
+                UpdateEditMenu();
             }
-
-            objOpenFileDialog = null;
         }
 
         private void SaveAsToolStripMenuItem_Click( object sender, EventArgs e )
         {
             var objSaveFileDialog = new SaveFileDialog();
+            objSaveFileDialog.Title = "Save";
+            objSaveFileDialog.Filter = "Mozilla Config Files (*.cfg)|*.cfg|" + "All Files (*.*)|*.*";
+            objSaveFileDialog.RestoreDirectory = true;
+            if (objSaveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                ref var withBlock1 = ref objSaveFileDialog;
-                withBlock1.Title = "Save";
-                withBlock1.Filter = "Mozilla Config Files (*.cfg)|*.cfg|" + "All Files (*.*)|*.*";
-                withBlock1.RestoreDirectory = true;
-                if (withBlock1.ShowDialog() == DialogResult.OK)
+                if (!File.Exists(objSaveFileDialog.FileName) || Interaction.MsgBox("The file you specified already exists. Would you like to overwrite it?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Save As") == MsgBoxResult.Yes)
                 {
-                    if (!File.Exists(withBlock1.FileName) || Interaction.MsgBox("The file you specified already exists. Would you like to overwrite it?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Save As") == MsgBoxResult.Yes)
-                    {
-                        ROT13.ROTWrite(withBlock1.FileName, TextBox1.Text, 13);
-                        boolTextModified = false;
-                        strCurrentFile = withBlock1.FileName;
-                        var tmpFileInfo = new FileInfo(strCurrentFile);
-                        this.Text = "FoxLock" + " - " + tmpFileInfo.Name;
-                        stsMain.Text = "Saved " + Conversions.ToString(TextBox1.Lines.Length) + " lines";
-                    }
+                    ROT13.ROTWrite(objSaveFileDialog.FileName, TextBox1.Text, 13);
+                    boolTextModified = false;
+                    strCurrentFile = objSaveFileDialog.FileName;
+                    var tmpFileInfo = new FileInfo(strCurrentFile);
+                    this.Text = "FoxLock" + " - " + tmpFileInfo.Name;
+                    stsMain.Text = "Saved " + Conversions.ToString(TextBox1.Lines.Length) + " lines";
                 }
             }
-
-            objSaveFileDialog = null;
         }
 
         private void SaveToolStripMenuItem_Click( object sender, EventArgs e )

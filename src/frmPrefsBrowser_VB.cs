@@ -31,18 +31,13 @@ namespace WindowsApplication1
         private void btnOpen_Click( object sender, EventArgs e )
         {
             var objOpenFileDialog = new OpenFileDialog();
+            objOpenFileDialog.Title = "Open";
+            objOpenFileDialog.Filter = "Preference Files (*.js)|*.js|" + "All Files (*.*)|*.*";
+            objOpenFileDialog.RestoreDirectory = true;
+            if (objOpenFileDialog.ShowDialog() == DialogResult.OK)
             {
-                ref var withBlock = ref objOpenFileDialog;
-                withBlock.Title = "Open";
-                withBlock.Filter = "Preference Files (*.js)|*.js|" + "All Files (*.*)|*.*";
-                withBlock.RestoreDirectory = true;
-                if (withBlock.ShowDialog() == DialogResult.OK)
-                {
-                    ReadPrefs(withBlock.FileName);
-                }
+                ReadPrefs(objOpenFileDialog.FileName);
             }
-
-            objOpenFileDialog = null;
         }
 
         private void btnInsert_Click( object sender, EventArgs e )
