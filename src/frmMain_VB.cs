@@ -30,11 +30,8 @@ namespace WindowsApplication1
 
         private void UpdateLineNumber()
         {
-            int CurrentColumn = 0;
-            int CurrentLine = 0;
-            CurrentColumn = 0;
-            CurrentLine = checked(TextBox1.GetLineFromCharIndex(TextBox1.SelectionStart) + 1);
-            CurrentColumn = checked(TextBox1.SelectionStart - TextBox1.GetFirstCharIndexOfCurrentLine() + 1);
+            int CurrentLine = checked(TextBox1.GetLineFromCharIndex(TextBox1.SelectionStart) + 1);
+            int CurrentColumn = checked(TextBox1.SelectionStart - TextBox1.GetFirstCharIndexOfCurrentLine() + 1);
             stsPos.Text = "Ln " + Conversions.ToString(CurrentLine) + ", Col " + Conversions.ToString(CurrentColumn);
         }
 
@@ -347,29 +344,26 @@ namespace WindowsApplication1
         {
             if (Operators.CompareString(strLastSearchTerm, "", false) != 0)
             {
-                int intStart, intFound;
-                int intTempFoundLength = 0;
-                intStart = 0;
-                intFound = -1;
+                int intFound;
+                int intDownStart = 0;
+                int intUpEnd = 0;
                 if (!(boolLastSearchDirection))
                 {
-                    intTempFoundLength = 1;
-                    intStart = Math.Min(TextBox1.Text.Length, checked(TextBox1.SelectionStart + strLastSearchTerm.Length - 1));
+                    intUpEnd = Math.Min(TextBox1.Text.Length, checked(TextBox1.SelectionStart + strLastSearchTerm.Length - 1));
                 }
 
                 if (boolLastSearchDirection)
                 {
-                    intTempFoundLength = Math.Min(TextBox1.Text.Length, checked(TextBox1.SelectionStart + 1));
-                    intStart = checked(TextBox1.Text.Length - 1);
+                    intDownStart = Math.Min(TextBox1.Text.Length, checked(TextBox1.SelectionStart + 1));
                 }
 
                 if (boolLastSearchCaseTerm)
                 {
-                    intFound = boolLastSearchDirection ? TextBox1.Text.IndexOf(strLastSearchTerm, intTempFoundLength) : TextBox1.Text.Substring(0, intStart).LastIndexOf(strLastSearchTerm);
+                    intFound = boolLastSearchDirection ? TextBox1.Text.IndexOf(strLastSearchTerm, intDownStart) : TextBox1.Text.Substring(0, intUpEnd).LastIndexOf(strLastSearchTerm);
                 }
                 else
                 {
-                    intFound = boolLastSearchDirection ? TextBox1.Text.ToLower().IndexOf(strLastSearchTerm.ToLower(), intTempFoundLength) : TextBox1.Text.Substring(0, intStart).ToLower().LastIndexOf(strLastSearchTerm.ToLower());
+                    intFound = boolLastSearchDirection ? TextBox1.Text.ToLower().IndexOf(strLastSearchTerm.ToLower(), intDownStart) : TextBox1.Text.Substring(0, intUpEnd).ToLower().LastIndexOf(strLastSearchTerm.ToLower());
                 }
 
                 if (intFound != -1)
