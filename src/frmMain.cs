@@ -1022,7 +1022,7 @@ namespace WindowsApplication1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler eventValue = new global::System.EventHandler(DateTimeToolStripMenuItem_Click_1);
+                global::System.EventHandler eventValue = new global::System.EventHandler(DateTimeToolStripMenuItem_Click);
                 if (_DateTimeToolStripMenuItem != null)
                 {
                     _DateTimeToolStripMenuItem.Click -= eventValue;

@@ -322,10 +322,6 @@ namespace WindowsApplication1
             MySettingsProperty.Settings.Save();
         }
 
-        private void DateTimeToolStripMenuItem_Click( object sender, EventArgs e )
-        {
-        }
-
         private void FindToolStripMenuItem_Click( object sender, EventArgs e )
         {
             string strSelectedText = null;
@@ -389,7 +385,7 @@ namespace WindowsApplication1
             MyProject.Forms.frmPrefsBrowser.ShowDialog();
         }
 
-        private void DateTimeToolStripMenuItem_Click_1( object sender, EventArgs e )
+        private void DateTimeToolStripMenuItem_Click( object sender, EventArgs e )
         {
             TextBox1.SelectedText = DateTime.Now.ToString().Replace("/", "-");
             UpdateEditMenu();
