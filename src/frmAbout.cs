@@ -42,7 +42,7 @@ namespace WindowsApplication1
             // 
             // lblProductName
             // 
-            lblProductName.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte("0"));
+            lblProductName.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             lblProductName.Location = new global::System.Drawing.Point(12, 15);
             lblProductName.Name = "lblProductName";
             lblProductName.Size = new global::System.Drawing.Size(260, 20);

@@ -103,7 +103,7 @@ namespace WindowsApplication1
             // TextBox1
             // 
             TextBox1.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
-            TextBox1.Font = new global::System.Drawing.Font("Courier New", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte("0"));
+            TextBox1.Font = new global::System.Drawing.Font("Courier New", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox1.Location = new global::System.Drawing.Point(0, 25);
             TextBox1.Multiline = true;
             TextBox1.Name = "TextBox1";
