@@ -22,25 +22,25 @@ namespace WindowsApplication1.My
 
             public static frmMain frmMain
             {
-                get { return Create__Instance__(ref m_frmMain); }
+                get { return CreateInstance(ref m_frmMain); }
             }
 
             public static frmAbout frmAbout
             {
-                get { return Create__Instance__(ref m_frmAbout); }
+                get { return CreateInstance(ref m_frmAbout); }
             }
 
             public static frmFind frmFind
             {
-                get { return Create__Instance__(ref m_frmFind); }
+                get { return CreateInstance(ref m_frmFind); }
             }
 
             public static frmPrefsBrowser frmPrefsBrowser
             {
-                get { return Create__Instance__(ref m_frmPrefsBrowser); }
+                get { return CreateInstance(ref m_frmPrefsBrowser); }
             }
 
-            private static T Create__Instance__<T>(ref T objInstance) where T : Form, new()
+            private static T CreateInstance<T>(ref T objInstance) where T : Form, new()
             {
                 if (objInstance == null || objInstance.IsDisposed)
                 {
